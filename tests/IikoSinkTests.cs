@@ -26,5 +26,22 @@ namespace Plugin.Extension.Tests {
 
             Assert.Equal(new[] { "INFO Total 12,5" }, lines);
         }
+
+        [Fact]
+        public void EventWithExceptionOrFatalIsWrittenAsErrorAndDebugAsWarn() {
+            var lines = TillLog(null, log => {
+                log.Warning(new ArgumentException("bad price"), "Item skipped");
+                log.Fatal(new InvalidOperationException("disk full"), "Plugin stopped");
+                log.Fatal("Plugin halted");
+                log.Debug("Menu loaded");
+            });
+
+            Assert.Equal(new[] {
+                "ERROR Item skipped System.ArgumentException: bad price",
+                "ERROR Plugin stopped System.InvalidOperationException: disk full",
+                "ERROR Plugin halted",
+                "WARN Menu loaded"
+            }, lines);
+        }
     }
 }

@@ -14,14 +14,14 @@ namespace Plugin.Extension.LogEventSinks {
         public void Emit(LogEvent logEvent) {
             var message = logEvent.RenderMessage(_formatProvider);
 
-            // Only Error events keep their exception; an exception on any other level is dropped
-            // and only the message reaches the till log.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // The till log takes an exception only as an Error, so an event with one is written
+            // as an Error whatever its level.
+            if (logEvent.Exception != null)
                 PluginContext.Log.Error(message, logEvent.Exception);
             else {
-                // Debug, Verbose, Warning and Fatal all fall through to Warn, since the till log
-                // is written here only as Error, Info or Warn.
-                if (logEvent.Level == LogEventLevel.Error)
+                // Error is the till log's most severe level, so Fatal is written as Error; Debug,
+                // Verbose and Warning fall through to Warn.
+                if (logEvent.Level >= LogEventLevel.Error)
                     PluginContext.Log.Error(message);
                 else if (logEvent.Level == LogEventLevel.Information)
                     PluginContext.Log.Info(message);
